@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+
+namespace melvevia
+{
+    public partial class frmgraphicEnlarged : Form
+    {
+        public frmgraphicEnlarged()
+        {
+
+            InitializeComponent();
+            pbGraphicEnlarged.SizeMode = PictureBoxSizeMode.StretchImage;
+        }
+
+        private void cmdCloseForm_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        public string SetGraphicPath
+        {
+            // ImageLocation starts null, so reading this before a path has been set throws.
+            get { return pbGraphicEnlarged.ImageLocation.ToString(); }
+            set { pbGraphicEnlarged.ImageLocation = value; }
+        }
+
+
+    }
+}
