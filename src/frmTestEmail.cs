@@ -21,8 +21,7 @@ namespace melvevia
 
         /// <summary>
         /// The caller sets these before the send button is clicked. The server, account, password
-        /// and port feed the SMTP client. The subject comes from the Subject property, not from the
-        /// subject box on the form.
+        /// and port feed the SMTP client. The subject comes from the subject box on the form.
         /// </summary>
         public string SMTPServerName { get { return _smtpServerName; } set { _smtpServerName = value; } }
         public string AccountName { get { return _accountName; } set { _accountName = value; } }
@@ -57,7 +56,7 @@ namespace melvevia
             {
                 MailMessage flashEmail = new MailMessage();
                 flashEmail.Body = rtbTestEmail_BodyText.Text.ToString();
-                flashEmail.Subject = _subject;
+                flashEmail.Subject = txtTestEmail_Subject.Text;
                 // The account name doubles as the sender address, so it must be a valid email
                 // address. Otherwise MailAddress throws and null is returned.
                 flashEmail.From = new MailAddress(_accountName, "Test eMail from EltaLio Service Reminders");
