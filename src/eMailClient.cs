@@ -21,8 +21,8 @@ namespace melvevia
         private string _postMessage1;
         private string _postMessage2;
         private string _closing;
-        private string _note1;
-        private string _note2;
+        private string _note1 = "";
+        private string _note2 = "";
         private string _smtpServerName;
         private string _accountName;
         private string _password;
@@ -126,9 +126,7 @@ namespace melvevia
 
 
         /// <summary>
-        /// Note1 and Note2 stay null here unless set through their properties. createEmail calls
-        /// ToString on both notes, so a null note ends in the general exception message and a false
-        /// result.
+        /// Note1 and Note2 stay empty here unless set through their properties.
         /// </summary>
         public eMailClient(string eMailAddress, string salutation, string vehicle, string serviceReminder)
         {

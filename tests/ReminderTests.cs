@@ -95,11 +95,22 @@ namespace melvevia.Tests
             Box<TextBox>("txtNote2").Text = "Ask for Sam";
         }
 
+        private List<string> Click(string button, Action<Form> answer = null)
+        {
+            return Answering(delegate
+            {
+                if (button.StartsWith("pb"))
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Box<PictureBox>(button), new object[] { EventArgs.Empty });
+                else
+                    Box<Button>(button).PerformClick();
+            }, answer);
+        }
+
         /// <summary>
-        /// Clicks a button while a timer answers each dialog that opens (message boxes are
+        /// Runs an action while a timer answers each dialog that opens (message boxes are
         /// closed), and returns the dialogs' captions in the order they opened.
         /// </summary>
-        private List<string> Click(string button, Action<Form> answer = null)
+        private List<string> Answering(Action action, Action<Form> answer = null)
         {
             List<Form> seen = new List<Form>();
             List<string> captions = new List<string>();
@@ -115,10 +126,7 @@ namespace melvevia.Tests
                     }
                 };
                 timer.Start();
-                if (button.StartsWith("pb"))
-                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Box<PictureBox>(button), new object[] { EventArgs.Empty });
-                else
-                    Box<Button>(button).PerformClick();
+                action();
             }
             return captions;
         }
@@ -158,6 +166,17 @@ namespace melvevia.Tests
             Assert.That(reminder.Subject, Is.EqualTo("This is a reminder of service needed on your vehicle."));
             Assert.That(reminder.TextBody, Does.Contain("2012 Ford Focus").And.Contain("Brake inspection").And.Contain("Loaner car available").And.Contain("Ask for Sam"));
             Assert.That(reminder.TextBody, Does.Contain("Sincerely, \nService Department").Or.Contain("Sincerely, \r\nService Department"));
+        }
+
+        [Test]
+        public void ReminderBuiltWithoutNotesIsSent()
+        {
+            eMailClient serviceReminder = new eMailClient("pat@example.org", "Dear Pat", "2012 Ford Focus", "Brake inspection");
+            bool sent = false;
+
+            Assert.That(Answering(() => sent = serviceReminder.createEmail() && serviceReminder.sendEmail()), Is.Empty);
+            Assert.That(sent, Is.True);
+            Assert.That(Received().Single().TextBody, Does.Contain("Brake inspection"));
         }
 
         [Test]
