@@ -205,10 +205,9 @@ namespace melvevia
                     {
                         // Closing is split at its first and last ", ". For example, "Thanks again,
                         // Front Desk, Service Team" becomes "Thanks again, " on one line and
-                        // "Service Team" on the next, and the middle part is dropped. With no ", "
-                        // both indexes are -1, which gives the first character and then the rest.
-                        // An empty Closing throws.
-                        regularBody = _salutation + ",\n\n" + _introduction + "\n\n\t" + _vehicle.Trim() + "\n\nhas need of the following service:\n\n\t" + _serviceReminder.Trim() + "\n\n" + _postMessage1.Trim() + " " + _phone + "\n\n" + _postMessage2 + "\n\n" + _closing.Substring(0, _closing.IndexOf(", ") + 2) + "\n" + _closing.Substring(_closing.LastIndexOf(", ") + 2) + "\n\nNote 1: " + _note1.ToString() + "\n\nNote 2: " + _note2.ToString();
+                        // "Service Team" on the next, and the middle part is dropped. A Closing
+                        // with no ", " is used whole on one line.
+                        regularBody = _salutation + ",\n\n" + _introduction + "\n\n\t" + _vehicle.Trim() + "\n\nhas need of the following service:\n\n\t" + _serviceReminder.Trim() + "\n\n" + _postMessage1.Trim() + " " + _phone + "\n\n" + _postMessage2 + "\n\n" + (_closing.Contains(", ") ? _closing.Substring(0, _closing.IndexOf(", ") + 2) + "\n" + _closing.Substring(_closing.LastIndexOf(", ") + 2) : _closing) + "\n\nNote 1: " + _note1.ToString() + "\n\nNote 2: " + _note2.ToString();
                         alternate1 = AlternateView.CreateAlternateViewFromString(regularBody, null, "text/plain");
 
                         // Only four flag combinations get an HTML view: all three graphics, logo
@@ -219,7 +218,7 @@ namespace melvevia
                         {
                             // Each cid: name in the HTML must match a ContentId set below exactly,
                             // or the reader shows a broken image in its place.
-                            htmlBody = "<img src=cid:CompanyLogo><br /><br /><img src=cid:storeFront><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) + "&nbsp;&nbsp;<img src=cid:Employee><br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
+                            htmlBody = "<img src=cid:CompanyLogo><br /><br /><img src=cid:storeFront><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + (_closing.Contains(", ") ? _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) : _closing) + "&nbsp;&nbsp;<img src=cid:Employee><br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
 
                             alternate2 = AlternateView.CreateAlternateViewFromString(htmlBody, null, "text/html");
 
@@ -240,7 +239,7 @@ namespace melvevia
                         }
                         else if (_includeLogoGraphic && !_includeShopGraphic && _includeServiceManagerGraphic)
                         {
-                            htmlLogoBody = "<img src=cid:CompanyLogo><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) + "&nbsp;&nbsp;<img src=cid:Employee><br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
+                            htmlLogoBody = "<img src=cid:CompanyLogo><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + (_closing.Contains(", ") ? _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) : _closing) + "&nbsp;&nbsp;<img src=cid:Employee><br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
 
                             alternate2 = AlternateView.CreateAlternateViewFromString(htmlLogoBody, null, "text/html");
 
@@ -254,7 +253,7 @@ namespace melvevia
                         }
                         else if (!_includeLogoGraphic && _includeShopGraphic && _includeServiceManagerGraphic)
                         {
-                            htmlShopBody = "<img src=cid:storeFront><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) + "&nbsp;&nbsp;<img src=cid:Employee><br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
+                            htmlShopBody = "<img src=cid:storeFront><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + (_closing.Contains(", ") ? _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) : _closing) + "&nbsp;&nbsp;<img src=cid:Employee><br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
 
                             alternate2 = AlternateView.CreateAlternateViewFromString(htmlShopBody, null, "text/html");
 
@@ -270,7 +269,7 @@ namespace melvevia
                         }
                         else if (_includeLogoGraphic && _includeShopGraphic)
                         {
-                            htmlLogoShopBody = "<img src=cid:CompanyLogo><br /><br /><img src=cid:storeFront><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) + "<br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
+                            htmlLogoShopBody = "<img src=cid:CompanyLogo><br /><br /><img src=cid:storeFront><br /><br />" + _salutation + ",<br /><br />" + _introduction + "<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _vehicle.Trim() + "<br /><br />has need of the following service:<br /><br />&nbsp;&nbsp;&nbsp;&nbsp;" + _serviceReminder.Trim() + "<br /><br />" + _postMessage1.Trim() + " " + _phone + "<br /><br />" + _postMessage2.Trim() + "<br /><br />" + (_closing.Contains(", ") ? _closing.Substring(0, _closing.IndexOf(", ") + 2) + "<br />" + _closing.Substring(_closing.LastIndexOf(", ") + 2) : _closing) + "<br /><br />" + _note1.ToString() + "<br /><br />" + _note2.ToString();
 
                             alternate2 = AlternateView.CreateAlternateViewFromString(htmlLogoShopBody, null, "text/html");
 
@@ -306,7 +305,7 @@ namespace melvevia
                 {
                     // Without graphics, the notes are appended without the "Note 1:" and "Note 2:"
                     // labels that the plain text view uses.
-                    _sendReminder.Body = _salutation + ",\n\n" + _introduction + "\n\n\t" + _vehicle.Trim() + "\n\nhas need of the following service:\n\n\t" + _serviceReminder.Trim() + "\n\n" + _postMessage1.Trim() + " " + _phone + "\n\n" + _postMessage2 + "\n\n" + _closing.Substring(0, _closing.IndexOf(", ") + 2) + "\n" + _closing.Substring(_closing.LastIndexOf(", ") + 2) + "\n\n" + _note1.ToString() + "\n\n" + _note2.ToString();
+                    _sendReminder.Body = _salutation + ",\n\n" + _introduction + "\n\n\t" + _vehicle.Trim() + "\n\nhas need of the following service:\n\n\t" + _serviceReminder.Trim() + "\n\n" + _postMessage1.Trim() + " " + _phone + "\n\n" + _postMessage2 + "\n\n" + (_closing.Contains(", ") ? _closing.Substring(0, _closing.IndexOf(", ") + 2) + "\n" + _closing.Substring(_closing.LastIndexOf(", ") + 2) : _closing) + "\n\n" + _note1.ToString() + "\n\n" + _note2.ToString();
                 }
 
 
