@@ -198,9 +198,8 @@ namespace melvevia
 
                 if (_useGraphics)
                 {
-                    // Only the configured files are checked. The files attached below are their
-                    // "_eMailSize.jpg" siblings, so a missing sibling surfaces through the general
-                    // exception message, not the missing-graphics one.
+                    // The files attached below are the "_eMailSize.jpg" siblings of the configured
+                    // files, so graphicsAvailable checks both.
                     if (graphicsAvailable())
                     {
                         // Closing is split at its first and last ", ". For example, "Thanks again,
@@ -404,27 +403,27 @@ namespace melvevia
         }
 
         /// <summary>
-        /// Returns false at the first selected graphic whose path does not exist. File.Exists also
-        /// returns false for a null or empty path, so an unset path counts as missing. Unselected
-        /// graphics are not checked.
+        /// Returns false at the first selected graphic whose path, or whose "_eMailSize.jpg" sibling,
+        /// does not exist. File.Exists also returns false for a null or empty path, so an unset path
+        /// counts as missing. Unselected graphics are not checked.
         /// </summary>
         private bool graphicsAvailable()
         {
             if (_includeLogoGraphic)
             {
-                if (!File.Exists(_shopLogoGraphicPath))
+                if (!File.Exists(_shopLogoGraphicPath) || !File.Exists(_shopLogoGraphicPath.Substring(0, _shopLogoGraphicPath.LastIndexOf('.')) + "_eMailSize.jpg"))
                     return false;
             }
 
             if (_includeServiceManagerGraphic)
             {
-                if (!File.Exists(_employeeGraphicPath))
+                if (!File.Exists(_employeeGraphicPath) || !File.Exists(_employeeGraphicPath.Substring(0, _employeeGraphicPath.LastIndexOf('.')) + "_eMailSize.jpg"))
                     return false;
             }
 
             if (_includeShopGraphic)
             {
-                if (!File.Exists(_shopGraphicPath))
+                if (!File.Exists(_shopGraphicPath) || !File.Exists(_shopGraphicPath.Substring(0, _shopGraphicPath.LastIndexOf('.')) + "_eMailSize.jpg"))
                     return false;
             }
 
