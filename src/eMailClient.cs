@@ -334,10 +334,10 @@ namespace melvevia
         {
             Cursor.Current = Cursors.WaitCursor;
 
+            SmtpClient eltaLioEmail = new SmtpClient();
+
             try
             {
-                SmtpClient eltaLioEmail = new SmtpClient();
-
                 eltaLioEmail.Host = _smtpServerName;
                 eltaLioEmail.Port = _portNumber;
                 // Timeout is in milliseconds, so 60000 gives the whole send one minute.
@@ -358,6 +358,16 @@ namespace melvevia
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show("There was general exception from sending the email for: " + _eMailAddress.ToString() + ", error: " + exp.Message.ToString(), "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
+            }
+
+            finally
+            {
+                // Releases the connection and the graphics files that the linked resources hold open.
+                // Mono's MailMessage.Dispose leaves the views, and so the files, open.
+                eltaLioEmail.Dispose();
+                foreach (AlternateView view in _sendReminder.AlternateViews)
+                    view.Dispose();
+                _sendReminder.Dispose();
             }
             Cursor.Current = Cursors.Default;
             return true;

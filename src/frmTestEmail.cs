@@ -105,6 +105,11 @@ namespace melvevia
             {
                 MessageBox.Show("There was a General Exception while attempting to send the test email.\nException: " + exp.Message.ToString(), "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+
+            finally
+            {
+                eMailSendClient.Dispose();
+            }
         }
 
         /// <summary>

@@ -19,8 +19,8 @@ namespace melvevia
 
         public string SetGraphicPath
         {
-            // ImageLocation starts null, so reading this before a path has been set throws.
-            get { return pbGraphicEnlarged.ImageLocation.ToString(); }
+            // ImageLocation starts null, so this reads empty before a path has been set.
+            get { return pbGraphicEnlarged.ImageLocation ?? ""; }
             set { pbGraphicEnlarged.ImageLocation = value; }
         }
 
