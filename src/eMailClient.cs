@@ -166,24 +166,24 @@ namespace melvevia
 
             getEmailSettings();
 
-            AlternateView alternate1 = default(AlternateView);
-            AlternateView alternate2 = default(AlternateView);
+            AlternateView alternate1 = null;
+            AlternateView alternate2 = null;
             string regularBody = null;
             string htmlBody = null;
-            LinkedResource logoLinkedResource = default(LinkedResource);
-            LinkedResource employeeLinkedResource = default(LinkedResource);
-            LinkedResource shopLinkedResource = default(LinkedResource);
+            LinkedResource logoLinkedResource = null;
+            LinkedResource employeeLinkedResource = null;
+            LinkedResource shopLinkedResource = null;
 
             string htmlLogoBody = null;
-            LinkedResource htmlLogoLinkedResource = default(LinkedResource);
-            LinkedResource htmlLogoEmployeeLinkedResource = default(LinkedResource);
+            LinkedResource htmlLogoLinkedResource = null;
+            LinkedResource htmlLogoEmployeeLinkedResource = null;
             string htmlShopBody = null;
-            LinkedResource htmlShopLinkedResource = default(LinkedResource);
-            LinkedResource htmlShopEmployeeLinkedResource = default(LinkedResource);
+            LinkedResource htmlShopLinkedResource = null;
+            LinkedResource htmlShopEmployeeLinkedResource = null;
 
             string htmlLogoShopBody = null;
-            LinkedResource htmlLogoShopLinkedResource = default(LinkedResource);
-            LinkedResource htmlLogoShopEmployeeLinkedResource = default(LinkedResource);
+            LinkedResource htmlLogoShopLinkedResource = null;
+            LinkedResource htmlLogoShopEmployeeLinkedResource = null;
 
 
             try
@@ -395,10 +395,10 @@ namespace melvevia
             _postMessage2 = appConfiguration.AppSettings.Settings["Post2"].Value;
             _closing = appConfiguration.AppSettings.Settings["Closing"].Value;
 
-            _useGraphics = appConfiguration.AppSettings.Settings["UseGraphics"].Value == "True" ? true : false;
-            _includeLogoGraphic = appConfiguration.AppSettings.Settings["IncludeLogoGraphic"].Value == "True" ? true : false;
-            _includeShopGraphic = appConfiguration.AppSettings.Settings["IncludeShopGraphic"].Value == "True" ? true : false;
-            _includeServiceManagerGraphic = appConfiguration.AppSettings.Settings["IncludeServiceManagerGraphic"].Value == "True" ? true : false;
+            _useGraphics = appConfiguration.AppSettings.Settings["UseGraphics"].Value == "True";
+            _includeLogoGraphic = appConfiguration.AppSettings.Settings["IncludeLogoGraphic"].Value == "True";
+            _includeShopGraphic = appConfiguration.AppSettings.Settings["IncludeShopGraphic"].Value == "True";
+            _includeServiceManagerGraphic = appConfiguration.AppSettings.Settings["IncludeServiceManagerGraphic"].Value == "True";
             _shopGraphicPath = appConfiguration.AppSettings.Settings["ShopGraphicPath"].Value;
             _employeeGraphicPath = appConfiguration.AppSettings.Settings["EmployeeGraphicPath"].Value;
             _shopLogoGraphicPath = appConfiguration.AppSettings.Settings["ShopLogoPath"].Value;
