@@ -183,7 +183,7 @@ namespace melvevia
 
             string htmlLogoShopBody = null;
             LinkedResource htmlLogoShopLinkedResource = null;
-            LinkedResource htmlLogoShopEmployeeLinkedResource = null;
+            LinkedResource htmlLogoShopStoreFrontLinkedResource = null;
 
 
             try
@@ -274,13 +274,11 @@ namespace melvevia
 
                             htmlLogoShopLinkedResource = new LinkedResource(_shopLogoGraphicPath.Substring(0, _shopLogoGraphicPath.LastIndexOf('.')) + "_eMailSize.jpg");
                             htmlLogoShopLinkedResource.ContentId = "CompanyLogo";
-                            // This resource carries the storefront image despite its variable
-                            // name. Its ContentId must stay "storeFront" to match the HTML above.
-                            htmlLogoShopEmployeeLinkedResource = new LinkedResource(_shopGraphicPath.Substring(0, _shopGraphicPath.LastIndexOf('.')) + "_eMailSize.jpg");
-                            htmlLogoShopEmployeeLinkedResource.ContentId = "storeFront";
+                            htmlLogoShopStoreFrontLinkedResource = new LinkedResource(_shopGraphicPath.Substring(0, _shopGraphicPath.LastIndexOf('.')) + "_eMailSize.jpg");
+                            htmlLogoShopStoreFrontLinkedResource.ContentId = "storeFront";
 
                             alternate2.LinkedResources.Add(htmlLogoShopLinkedResource);
-                            alternate2.LinkedResources.Add(htmlLogoShopEmployeeLinkedResource);
+                            alternate2.LinkedResources.Add(htmlLogoShopStoreFrontLinkedResource);
                         }
 
                         // The plain text view goes first and the HTML view last, because mail
