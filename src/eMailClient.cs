@@ -310,13 +310,13 @@ namespace melvevia
 
             catch (SmtpException exp)
             {
-                MessageBox.Show("There was an SMTP Exception while creating the email service reminder.\nError: " + exp.Message.ToString(), "SMTP (eMail) Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was an SMTP Exception while creating the email service reminder.\nError: " + exp.Message, "SMTP (eMail) Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
 
             catch (Exception exp)
             {
-                MessageBox.Show("There was a general exception while creating the email service reminder.\nError: " + exp.Message.ToString(), "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was a general exception while creating the email service reminder.\nError: " + exp.Message, "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
 
@@ -347,14 +347,14 @@ namespace melvevia
             catch (SmtpException exp)
             {
                 Cursor.Current = Cursors.Default;
-                MessageBox.Show("There was an exception from sending the email to: " + _eMailAddress.ToString() + ", error: " + exp.Message.ToString(), "SMTP Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was an exception from sending the email to: " + _eMailAddress.ToString() + ", error: " + exp.Message, "SMTP Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
 
             catch (Exception exp)
             {
                 Cursor.Current = Cursors.Default;
-                MessageBox.Show("There was general exception from sending the email for: " + _eMailAddress.ToString() + ", error: " + exp.Message.ToString(), "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was general exception from sending the email for: " + _eMailAddress.ToString() + ", error: " + exp.Message, "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
 

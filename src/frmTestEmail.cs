@@ -55,26 +55,26 @@ namespace melvevia
             try
             {
                 MailMessage flashEmail = new MailMessage();
-                flashEmail.Body = rtbTestEmail_BodyText.Text.ToString();
+                flashEmail.Body = rtbTestEmail_BodyText.Text;
                 flashEmail.Subject = txtTestEmail_Subject.Text;
                 // The account name doubles as the sender address, so it must be a valid email
                 // address. Otherwise MailAddress throws and null is returned.
                 flashEmail.From = new MailAddress(_accountName, "Test eMail from EltaLio Service Reminders");
                 // An empty or malformed Send To address throws here and returns null after the
                 // error box.
-                flashEmail.To.Add(new MailAddress(txtTestEmail_SendTo.Text.ToString(), "Your eMail Client"));
+                flashEmail.To.Add(new MailAddress(txtTestEmail_SendTo.Text, "Your eMail Client"));
                 flashEmail.Priority = MailPriority.High;
                 return flashEmail;
             }
 
             catch (SmtpException exp)
             {
-                MessageBox.Show("There was an SMTP Exception while attempting to create the test email.\nException: " + exp.Message.ToString(), "SMTP Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was an SMTP Exception while attempting to create the test email.\nException: " + exp.Message, "SMTP Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
             catch (Exception exp)
             {
-                MessageBox.Show("There was a General Exception while attempting to create the test email.\nException: " + exp.Message.ToString(), "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was a General Exception while attempting to create the test email.\nException: " + exp.Message, "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
             return null;
@@ -98,12 +98,12 @@ namespace melvevia
 
             catch (SmtpException exp)
             {
-                MessageBox.Show("There was an SMTP Exception while attempting to send the test email.\nException: " + exp.Message.ToString(), "SMTP Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was an SMTP Exception while attempting to send the test email.\nException: " + exp.Message, "SMTP Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
             catch (Exception exp)
             {
-                MessageBox.Show("There was a General Exception while attempting to send the test email.\nException: " + exp.Message.ToString(), "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was a General Exception while attempting to send the test email.\nException: " + exp.Message, "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
             finally

@@ -105,7 +105,7 @@ namespace melvevia
 
             catch (Exception exp)
             {
-                MessageBox.Show("There was a general exception while saving the settings.\nError: " + exp.Message.ToString(), "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("There was a general exception while saving the settings.\nError: " + exp.Message, "General Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
